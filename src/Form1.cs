@@ -425,9 +425,9 @@ namespace DigitalDetective
 
         private void facebook_button1_Click(object sender, EventArgs e)
         {
-            // Typed text is appended to the query string as it stands, with no encoding, so spaces
-            // and symbols reach the site unchanged.
-            this.webBrowser1.Navigate("https://www.facebook.com/search/results.php?q=" + this.facebook_textBox1.Text);
+            // Typed text is encoded for the query string, so symbols such as "+", "&" and "#" reach the
+            // site as typed.
+            this.webBrowser1.Navigate("https://www.facebook.com/search/results.php?q=" + Uri.EscapeDataString(this.facebook_textBox1.Text));
         }
 
         private void facebook_help_button1_Click(object sender, EventArgs e)
@@ -448,8 +448,8 @@ namespace DigitalDetective
 
         private void fone_finder_button2_Click(object sender, EventArgs e)
         {
-            // Same rule as the other lookups: the number is appended raw after "intlnum=".
-            this.webBrowser1.Navigate("http://www.fonefinder.net/findint.php?intlnum=" + this.fonefinder_textBox1.Text);
+            // Same rule as the Facebook search: the number is encoded after "intlnum=", so a leading "+" stays.
+            this.webBrowser1.Navigate("http://www.fonefinder.net/findint.php?intlnum=" + Uri.EscapeDataString(this.fonefinder_textBox1.Text));
         }
 
         private void fone_help_button2_Click(object sender, EventArgs e)
@@ -464,7 +464,7 @@ namespace DigitalDetective
 
         private void pipl_button2_Click(object sender, EventArgs e)
         {
-            this.webBrowser1.Navigate("https://pipl.com/search/?q=" + this.pipl_textBox1.Text);
+            this.webBrowser1.Navigate("https://pipl.com/search/?q=" + Uri.EscapeDataString(this.pipl_textBox1.Text));
         }
 
         private void whois_help_button2_Click(object sender, EventArgs e)

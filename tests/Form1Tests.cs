@@ -73,7 +73,7 @@ namespace DigitalDetective.Tests
 
         [Theory]
         [InlineData("facebook_textBox1", "facebook_button1", "jane doe", "https://www.facebook.com/search/results.php?q=jane%20doe")]
-        [InlineData("fonefinder_textBox1", "fone_finder_button2", "442079460958", "http://www.fonefinder.net/findint.php?intlnum=442079460958")]
+        [InlineData("fonefinder_textBox1", "fone_finder_button2", "+442079460958", "http://www.fonefinder.net/findint.php?intlnum=%2B442079460958")]
         [InlineData("pipl_textBox1", "pipl_button2", "johndoe86", "https://pipl.com/search/?q=johndoe86")]
         [InlineData("whois_textBox1", "whois_button2", "example.com", "http://whois.domaintools.com/example.com")]
         [InlineData("webarchive_textBox1", "webarchive_button2", "example.com", "http://web.archive.org/web/*/example.com")]
