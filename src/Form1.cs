@@ -13,7 +13,7 @@ namespace DigitalDetective
         private Label label1;
         private Button facebook_help_button1;
         private WebBrowser webBrowser1;
-        private Button button1;
+        private Button tineye_button1;
         private Button tineye_help_button2;
         private Label label2;
         private TextBox fonefinder_textBox1;
@@ -79,7 +79,7 @@ namespace DigitalDetective
             this.label1 = new Label();
             this.facebook_help_button1 = new Button();
             this.webBrowser1 = new WebBrowser();
-            this.button1 = new Button();
+            this.tineye_button1 = new Button();
             this.tineye_help_button2 = new Button();
             this.label2 = new Label();
             this.fonefinder_textBox1 = new TextBox();
@@ -149,13 +149,13 @@ namespace DigitalDetective
             this.webBrowser1.Size = new Size(0x325, 0x277);
             this.webBrowser1.TabIndex = 4;
             this.webBrowser1.Url = new Uri("http://moonrise-labs.example/", UriKind.Absolute);
-            this.button1.Location = new Point(9, 0xc0);
-            this.button1.Name = "button1";
-            this.button1.Size = new Size(0x4b, 0x17);
-            this.button1.TabIndex = 5;
-            this.button1.Text = "TinEye";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.tineye_button1.Location = new Point(9, 0xc0);
+            this.tineye_button1.Name = "tineye_button1";
+            this.tineye_button1.Size = new Size(0x4b, 0x17);
+            this.tineye_button1.TabIndex = 5;
+            this.tineye_button1.Text = "TinEye";
+            this.tineye_button1.UseVisualStyleBackColor = true;
+            this.tineye_button1.Click += new System.EventHandler(this.tineye_button1_Click);
             this.tineye_help_button2.Location = new Point(90, 0xc0);
             this.tineye_help_button2.Name = "tineye_help_button2";
             this.tineye_help_button2.Size = new Size(0x17, 0x17);
@@ -222,7 +222,7 @@ namespace DigitalDetective
             this.groupBox1.Controls.Add(this.fonefinder_textBox1);
             this.groupBox1.Controls.Add(this.label2);
             this.groupBox1.Controls.Add(this.tineye_help_button2);
-            this.groupBox1.Controls.Add(this.button1);
+            this.groupBox1.Controls.Add(this.tineye_button1);
             this.groupBox1.Controls.Add(this.facebook_help_button1);
             this.groupBox1.Controls.Add(this.label1);
             this.groupBox1.Controls.Add(this.facebook_textBox1);
@@ -435,7 +435,7 @@ namespace DigitalDetective
             MessageBox.Show("Search for the targets facebook profile by searching things like\n\nemail address\nphone number\nfull name\nbusiness name etc\n\nNOTE: you will need to first login to your facebook account to search!", "facebook search");
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void tineye_button1_Click(object sender, EventArgs e)
         {
             // This tool takes no input from the form; the user searches on the site's own page.
             this.webBrowser1.Navigate("http://www.tineye.com/");

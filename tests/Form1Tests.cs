@@ -85,7 +85,7 @@ namespace DigitalDetective.Tests
         }
 
         [Theory]
-        [InlineData("button1", "http://www.tineye.com/")]
+        [InlineData("tineye_button1", "http://www.tineye.com/")]
         [InlineData("centralops_button2", "http://centralops.net/")]
         [InlineData("download_button2", "http://moonrise-labs.example/tools.html")]
         [InlineData("linkLabel1", "http://moonrise-labs.example/")]
