@@ -501,7 +501,6 @@ namespace DigitalDetective
 
         private void execute_button2_Click(object sender, EventArgs e)
         {
-            string str;
             // Any launch failure, such as an empty file name or a file that cannot be found, is
             // shown as a message box instead of ending the program.
             try
@@ -513,8 +512,7 @@ namespace DigitalDetective
             }
             catch (Exception exception)
             {
-                str = exception.Message;
-                MessageBox.Show(str);
+                MessageBox.Show(exception.Message);
             }
         }
 
